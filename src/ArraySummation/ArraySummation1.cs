@@ -8,6 +8,8 @@ namespace ArraySummation
 
     public sealed partial class FixedIntArray : IEnumerable, IEnumerable<int>
     {
+        public Int32[] NullBasedArray;
+
         public FixedIntArray() => NullBasedArray = new Int32[5];
 
         public FixedIntArray Clone()
