@@ -20,13 +20,13 @@ namespace ArraySummation
         }
 
         [IndexerName("index")]
-        internal int this[Int32 param] 
+        internal int this[Int32 index] 
         { 
             get {
-                return NullBasedArray[param - 1];
+                return NullBasedArray[index - 1];
             }
             set {
-                NullBasedArray[param - 1] = value;
+                NullBasedArray[index - 1] = value;
             } 
         }
 
